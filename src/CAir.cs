@@ -28,10 +28,9 @@ namespace SSim
             {
                 return DB;
             }
-            // The setter is empty, so an edit in the grid is thrown away and DB never changes. The
-            // same holds for every "p" property below.
             set
             {
+                DB = value;
             }
         }
 
@@ -46,6 +45,7 @@ namespace SSim
             }
             set
             {
+                WB = value;
             }
         }
 
@@ -61,6 +61,7 @@ namespace SSim
             }
             set
             {
+                RH = value;
             }
         }
 
@@ -76,6 +77,7 @@ namespace SSim
             }
             set
             {
+                Pres = value;
             }
         }
 
@@ -91,7 +93,7 @@ namespace SSim
             }
             set
             {
-
+                Flowrate = value;
             }
         }
 

@@ -37,4 +37,12 @@ public class CAirTests
         CAir back = (CAir)new BinaryFormatter().Deserialize(stream);
         Assert.Equal(new[] { air.DB, air.WB, air.RH, air.Flowrate, air.FlowRatio }, new[] { back.DB, back.WB, back.RH, back.Flowrate, back.FlowRatio });
     }
+
+    [Fact]
+    public void GridEditIsKept()
+    {
+        CAir air = new CAir(27, 19);
+        TypeDescriptor.GetProperties(air)["pDB"].SetValue(air, 30.0);
+        Assert.Equal(30, air.DB);
+    }
 }
