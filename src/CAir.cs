@@ -165,12 +165,11 @@ namespace SSim
             DB = db;
             WB = wb;
             // Pressure is fixed at 101325 Pa, standard atmosphere, not taken from Pres, which
-            // stays zero here. Only the last output is kept, as RH; a is dropped.
-            double a = 0, w = 0;
+            // stays zero here. Only the last output is kept, as RH; the humidity ratio is dropped.
+            double humidityRatio = 0;
             // DB and WB go in by ref, so this call may change them, and RH is only right for what
             // they hold afterwards.
-            CAirProp.humid(ref DB, ref WB, 101325, ref a, ref w);
-            RH = w;
+            CAirProp.humid(ref DB, ref WB, 101325, ref humidityRatio, ref RH);
         }
 
 
